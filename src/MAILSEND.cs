@@ -29,8 +29,8 @@ public class MailClient
 {
 	public MailClient(string smtpServer, int port, string from, string fromName, string password, string username, string mailto, string subject, string message)
 	{
-		SmtpClient oClient = new SmtpClient(smtpServer);       
-		MailMessage oMessage = new MailMessage();
+		using SmtpClient oClient = new SmtpClient(smtpServer);       
+		using MailMessage oMessage = new MailMessage();
 		oMessage.From = new MailAddress(from, fromName);
         oMessage.To.Add(mailto);
         oMessage.Subject = "SKY CUBE Report Message - " + subject;
@@ -43,7 +43,6 @@ public class MailClient
 			return sslPolicyErrors == SslPolicyErrors.None;
 		};
 		oClient.Send(oMessage);
-		oMessage.Dispose();
 
 			Debug.Log("Success");
 		
