@@ -19,7 +19,7 @@ public class MAILSEND : MonoBehaviour {
 
 	public void OnClick()
 	{
-		MailClient oMailClient = new MailClient(this.smtpServer, this.port, this.from, this.fromName, this.password, this.username, this.mailto, this.TitleField.text, this.Messagefield.text);
+		new MailClient(this.smtpServer, this.port, this.from, this.fromName, this.password, this.username, this.mailto, this.TitleField.text, this.Messagefield.text);
 	
 	}
 
